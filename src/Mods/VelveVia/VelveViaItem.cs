@@ -35,6 +35,6 @@ namespace Eco.Mods.VelveVia
     public class HochregalItem : WorldObjectItem<HochregalObject>
     {
         public override LocString DisplayName { get { return Localizer.DoStr("Storagerack"); } }
-        public override LocString DisplayDescription { get { return Localizer.DoStr("Storage fpr Blocks and Items!"); } }
+        public override LocString DisplayDescription { get { return Localizer.DoStr("Storage for Blocks and Items!"); } }
     }
 }

@@ -1,0 +1,24 @@
+// A plain stand-in for the Eco server: namespaces the mod names in `using` lines but takes nothing from.
+namespace Eco.Core.Items { internal class Placeholder { } }
+namespace Eco.Gameplay.Blocks { internal class Placeholder { } }
+namespace Eco.Gameplay.DynamicValues { internal class Placeholder { } }
+namespace Eco.Gameplay.Economy { internal class Placeholder { } }
+namespace Eco.Gameplay.GameActions { internal class Placeholder { } }
+namespace Eco.Gameplay.Housing { internal class Placeholder { } }
+namespace Eco.Gameplay.Interactions { internal class Placeholder { } }
+namespace Eco.Gameplay.Minimap { internal class Placeholder { } }
+namespace Eco.Gameplay.Modules { internal class Placeholder { } }
+namespace Eco.Gameplay.Pipes { internal class Placeholder { } }
+namespace Eco.Gameplay.Pipes.Gases { internal class Placeholder { } }
+namespace Eco.Gameplay.Pipes.LiquidComponents { internal class Placeholder { } }
+namespace Eco.Gameplay.Plants { internal class Placeholder { } }
+namespace Eco.Gameplay.Players { internal class Placeholder { } }
+namespace Eco.Gameplay.Property { internal class Placeholder { } }
+namespace Eco.Gameplay.Services { internal class Placeholder { } }
+namespace Eco.Gameplay.Systems.Chat { internal class Placeholder { } }
+namespace Eco.Gameplay.Systems.Tooltip { internal class Placeholder { } }
+namespace Eco.Shared { internal class Placeholder { } }
+namespace Eco.Shared.Networking { internal class Placeholder { } }
+namespace Eco.Shared.Utils { internal class Placeholder { } }
+namespace Eco.Shared.View { internal class Placeholder { } }
+namespace Eco.World.Blocks { internal class Placeholder { } }
