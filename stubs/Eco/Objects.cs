@@ -33,9 +33,9 @@ namespace Eco.Gameplay.Objects
         private static readonly Dictionary<Type, List<BlockOccupancy>> occupancies = new Dictionary<Type, List<BlockOccupancy>>();
         private static readonly List<WorldObject> world = new List<WorldObject>();
         private readonly List<object> components = new List<object>();
+        private Vector3i position;
 
         public virtual LocString DisplayName { get { return Localizer.DoStr(this.GetType().Name); } }
-        public Vector3i Position { get; private set; }
         public IEnumerable<object> Components { get { return this.components; } }
         public static IEnumerable<WorldObject> All { get { return world; } }
 
@@ -46,9 +46,9 @@ namespace Eco.Gameplay.Objects
                 List<BlockOccupancy> occupancy;
                 if (!occupancies.TryGetValue(this.GetType(), out occupancy))
                 {
-                    return new[] { this.Position };
+                    return new[] { this.position };
                 }
-                return occupancy.Select(block => this.Position + block.Offset);
+                return occupancy.Select(block => this.position + block.Offset);
             }
         }
 
@@ -64,7 +64,7 @@ namespace Eco.Gameplay.Objects
 
         internal void Place(Vector3i position)
         {
-            this.Position = position;
+            this.position = position;
             foreach (RequireComponentAttribute attribute in this.GetType().GetCustomAttributes(typeof(RequireComponentAttribute), true))
             {
                 this.components.Add(Activator.CreateInstance(attribute.ComponentType));
